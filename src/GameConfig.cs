@@ -61,9 +61,9 @@ public class GameConfig
     public static string[] LIST_KEYS = new string[] { "YOUR_GAMESPARKS_API_KEY_1", "YOUR_GAMESPARKS_API_KEY_2" };
     public static string[] LIST_SECRETS = new string[] { "YOUR_GAMESPARKS_API_SECRET_1", "YOUR_GAMESPARKS_API_SECRET_2" };
 
-    public static Color mainColor = new Color(0f, (float)172f/255f, (float)254f/255f, 1f);
-    public static Color disableColor = new Color((float)107f/255f, (float)107f/255f, (float)107f/255f, 1f);
-    public static Vector3 brighterOffset = new Vector3((float)140f/255f, (float)70f/255f, (float)110f/255f);
+    public static Color mainColor = new Color(0f, 172f/255f, 254f/255f, 1f);
+    public static Color disableColor = new Color(107f/255f, 107f/255f, 107f/255f, 1f);
+    public static Vector3 brighterOffset = new Vector3(140f/255f, 70f/255f, 110f/255f);
     public static Color buttonColor = Color.black;
     /// <summary>
     /// Each channel adds the offset to mainColor; green gives 172/255 + 70/255 and blue 254/255 +
