@@ -66,8 +66,8 @@ public class GameConfig
     public static Vector3 brighterOffset = new Vector3(140f/255f, 70f/255f, 110f/255f);
     public static Color buttonColor = Color.black;
     /// <summary>
-    /// Each channel adds the offset to mainColor; green gives 172/255 + 70/255 and blue 254/255 +
-    /// 110/255, both above 1, so those channels go past the displayable range.
+    /// Each channel adds the offset to mainColor; blue gives 254/255 + 110/255, above 1, so that
+    /// channel goes past the displayable range.
     /// </summary>
     public static Color brighterColor = new Color(GameConfig.mainColor.r + GameConfig.brighterOffset.x, GameConfig.mainColor.g + GameConfig.brighterOffset.y, GameConfig.mainColor.b + GameConfig.brighterOffset.z);
     /// <summary>
